@@ -1,4 +1,3 @@
-#pragma warning disable 109
 internal sealed class _SmallBasicProgram
 {
     private static Microsoft.SmallBasic.Library.Primitive y;

@@ -13,7 +13,7 @@ internal sealed class _SmallBasicProgram
         {
             Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"dit is de waarde van I" + i);
             Microsoft.SmallBasic.Library.Turtle.Move((Microsoft.SmallBasic.Library.Primitive)70);
-            Microsoft.SmallBasic.Library.Turtle.Turn(-(Microsoft.SmallBasic.Library.Primitive)90);
+            Microsoft.SmallBasic.Library.Turtle.Turn(-90);
             // Only the 70-step move draws; the 80-step move between PenUp and PenDown leaves a
             // gap.
             Microsoft.SmallBasic.Library.Turtle.PenUp();
@@ -23,7 +23,7 @@ internal sealed class _SmallBasicProgram
             // passes make 3960 degrees, eleven full turns, so the figure closes and repeats every
             // 36 passes.
             Microsoft.SmallBasic.Library.Turtle.Turn((Microsoft.SmallBasic.Library.Primitive)30);
-            Microsoft.SmallBasic.Library.Turtle.Turn(-(Microsoft.SmallBasic.Library.Primitive)50);
+            Microsoft.SmallBasic.Library.Turtle.Turn(-50);
             y += (Microsoft.SmallBasic.Library.Primitive)20;
             i += (Microsoft.SmallBasic.Library.Primitive)1;
         }

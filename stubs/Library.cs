@@ -14,7 +14,6 @@ public struct Primitive
     private bool IsNumber(out double number) => double.TryParse(text, CultureInfo.InvariantCulture, out number);
     internal double Number => IsNumber(out double number) ? number : 0;
     public static Primitive operator +(Primitive a, Primitive b) => a.IsNumber(out double x) && b.IsNumber(out double y) ? x + y : a.text + b.text;
-    public static Primitive operator -(Primitive a) => -a.Number;
     public static Primitive operator <=(Primitive a, Primitive b) => (a.Number <= b.Number).ToString();
     public static Primitive operator >=(Primitive a, Primitive b) => (a.Number >= b.Number).ToString();
     public static bool ConvertToBoolean(Primitive value) => value.text == "True";
